@@ -30,16 +30,16 @@ public class OneComHandler : GenericMessagesHandler<OneComProvider>
     
     public void SendToBlade(int type, string destService, string funcName, object args)
     {
-        foreach (string pidId in ProcessIds)
+        foreach (string processId in ProcessIds)
         {
             switch (type)
             {
                 case 0:
                 case 1:
-                    Communicator.SendRequest(pidId, destService, funcName, "cookie", args);
+                    Communicator.SendRequest(processId, destService, funcName, "cookie", args);
                     break;
                 case 2:
-                    Communicator.SendMessage(pidId, destService, funcName, args);
+                    Communicator.SendMessage(processId, destService, funcName, args);
                     break;
             }
         }
